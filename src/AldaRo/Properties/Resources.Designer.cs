@@ -352,8 +352,7 @@ namespace AldaRo.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap Vector_Barber_Shop_Vintage_Logo_Isolated_On_A_White_Background_Template_Download_on_Pngtree {
             get {
-                object obj = ResourceManager.GetObject("Vector Barber Shop Vintage Logo Isolated On A White Background Template Download on Pngtree" +
-                        "", resourceCulture);
+                object obj = ResourceManager.GetObject("Vector Barber Shop Vintage Logo Isolated On A White Background Template Download on Pngtree", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
